@@ -35,7 +35,7 @@ namespace ConvertToUnicode
                 Graphics g = e.Graphics;
                 RectangleF clipBounds = e.Graphics.ClipBounds;
                 SolidBrush isolated = new SolidBrush(Color.Teal);
-                // Brush and pen are created on every paint and never disposed.
+                // Brush and pen are created on every paint and disposed after drawing.
                 Pen flatBorderColor = new Pen(isolated, 2);
               
 
@@ -57,6 +57,9 @@ namespace ConvertToUnicode
                 g.DrawLine(flatBorderColor, 0, 5, 1350, 5);
 
                 g.DrawLine(flatBorderColor, 0,70, 1350, 70);
+
+                flatBorderColor.Dispose();
+                isolated.Dispose();
             }
             catch
             {
@@ -100,6 +103,9 @@ namespace ConvertToUnicode
                 g.DrawLine(flatBorderColor, 0, 5, 1350, 5);
 
                 g.DrawLine(flatBorderColor, 0, 70, 1350, 70);
+
+                flatBorderColor.Dispose();
+                isolated.Dispose();
             }
             catch
             {
