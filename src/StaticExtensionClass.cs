@@ -28,12 +28,10 @@ namespace ConvertToUnicode
 
         public static void OnControlPaint(Object sender, PaintEventArgs e)
         {
-            // Any drawing failure, including a sender that is not a Control, is silently ignored.
+            // Any drawing failure is silently ignored.
             try
             {
-                Control control = (Control)sender;
                 Graphics g = e.Graphics;
-                RectangleF clipBounds = e.Graphics.ClipBounds;
                 SolidBrush isolated = new SolidBrush(Color.Teal);
                 // Brush and pen are created on every paint and disposed after drawing.
                 Pen flatBorderColor = new Pen(isolated, 2);
@@ -87,9 +85,7 @@ namespace ConvertToUnicode
         {
             try
             {
-                Control control = (Control)sender;
                 Graphics g = e.Graphics;
-                RectangleF clipBounds = e.Graphics.ClipBounds;
                 SolidBrush isolated = new SolidBrush(Color.DimGray);
                 // One-pixel grey pen distinguishes the about header from the two-pixel teal main
                 // header.
