@@ -32,9 +32,9 @@ namespace ConvertToUnicode
             try
             {
                 Graphics g = e.Graphics;
-                SolidBrush isolated = new SolidBrush(Color.Teal);
+                SolidBrush brush = new SolidBrush(Color.Teal);
                 // Brush and pen are created on every paint and disposed after drawing.
-                Pen flatBorderColor = new Pen(isolated, 2);
+                Pen flatBorderColor = new Pen(brush, 2);
               
 
                 // Coordinates are fixed pixels in panel space; vertical dividers span y 15 to 60,
@@ -57,7 +57,7 @@ namespace ConvertToUnicode
                 g.DrawLine(flatBorderColor, 0,70, 1350, 70);
 
                 flatBorderColor.Dispose();
-                isolated.Dispose();
+                brush.Dispose();
             }
             catch
             {
@@ -86,10 +86,10 @@ namespace ConvertToUnicode
             try
             {
                 Graphics g = e.Graphics;
-                SolidBrush isolated = new SolidBrush(Color.DimGray);
+                SolidBrush brush = new SolidBrush(Color.DimGray);
                 // One-pixel grey pen distinguishes the about header from the two-pixel teal main
                 // header.
-                Pen flatBorderColor = new Pen(isolated, 1);
+                Pen flatBorderColor = new Pen(brush, 1);
 
 
                 g.DrawLine(flatBorderColor, 105, 15, 105, 60);
@@ -101,7 +101,7 @@ namespace ConvertToUnicode
                 g.DrawLine(flatBorderColor, 0, 70, 1350, 70);
 
                 flatBorderColor.Dispose();
-                isolated.Dispose();
+                brush.Dispose();
             }
             catch
             {
